@@ -1,0 +1,45 @@
+using System;
+using System.Net.Http;
+using System.Threading.Tasks;
+
+namespace ZalraDor.Utility.Provider
+{
+    /// <summary>
+    /// Calls the remote booking endpoint to mark a vehicle booked; clearCache=true is always sent.
+    /// </summary>
+    public class BookingHttpProvider
+    {
+        /// <summary>
+        /// Blocks the calling thread for up to five minutes; returns false only when an exception
+        /// is thrown, and any HTTP status, including an error status, counts as success.
+        /// </summary>
+        public static bool BookVehicle(long IDVehicle)
+        {
+            try
+            {
+                HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
+                var resultGetAlert = hc.GetAsync(string.Format("https://booking-api.example/Book/SetBookedAndJob?IDVehicle={0}&clearCache=true", IDVehicle)).Result.Content.ReadAsStringAsync().Result;
+            }
+            catch (Exception ex)
+            {
+                return false;
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// Returns at once; the outcome is not reported, and exceptions stay inside the started
+        /// task.
+        /// </summary>
+        public static void BookVehicleAsync(long IDVehicle)
+        {
+            Task.Run(() => AsyncOperation(IDVehicle));
+        }
+
+        private static void AsyncOperation(long IDVehicle)
+        {
+            HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
+            var resultGetAlert = hc.GetAsync(string.Format("https://booking-api.example/Book/SetBookedAndJob?IDVehicle={0}&clearCache=true", IDVehicle)).Result.Content.ReadAsStringAsync().Result;
+        }
+    }
+}
