@@ -12,8 +12,6 @@ using System.Runtime.Serialization.Json;
 using Microsoft.Extensions.Logging.Abstractions;
 using ZalraDor.Utility.models;
 using System.ServiceModel;
-using IExpedierTaskManager = ZalraDor.Utility.Interface.IExpedierTaskManager;
-using ZalraDor.Utility.Model;
 using ZalraDor.Utility.motornetService;
 
 namespace ZalraDor.Utility.Provider
@@ -165,7 +163,7 @@ namespace ZalraDor.Utility.Provider
             {
                 // The six empty strings leave the optional version filters unset, so all versions
                 // of the model are returned.
-                motornetService.getVersioniModelloResult result = _client.getVersioniModello(login_result.token, tipo_veicolo.ToString(), codice_modello, "", "", "", "", "", "");
+                motornetService.getVersioniResult result = _client.getVersioniModello(login_result.token, tipo_veicolo.ToString(), codice_modello, "", "", "", "", "", "");
 
                 if (result != null)
                 {
@@ -191,7 +189,7 @@ namespace ZalraDor.Utility.Provider
             try
             {
                 // A null modello throws inside the try and yields an empty list.
-                motornetService.getVersioniModelloResult result = _client.getVersioniModello(login_result.token, tipo_veicolo.ToString(), modello.codice_modello, "", "", "", "", "", "");
+                motornetService.getVersioniResult result = _client.getVersioniModello(login_result.token, tipo_veicolo.ToString(), modello.codice_modello, "", "", "", "", "", "");
 
                 if (result != null)
                 {

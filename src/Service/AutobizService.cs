@@ -30,6 +30,14 @@ namespace ZalraDor.Utility.Service
         }
 
         /// <summary>
+        /// The plate is looked up without a vehicle type, so tipo_Veicolo is not used.
+        /// </summary>
+        public RatingDto versione_immatricolazione(string targa, tipo_veicolo tipo_Veicolo)
+        {
+            return versione_immatricolazione(targa);
+        }
+
+        /// <summary>
         /// On success the result holds year, month and one Allestimento per version, with nextStep
         /// set to that version's id for the later valuation call.
         /// </summary>

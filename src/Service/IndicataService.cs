@@ -31,6 +31,14 @@ namespace ZalraDor.Utility.Service
             _options = options.Value;
         }
 
+        /// <summary>
+        /// The plate is looked up without a vehicle type, so tipo_Veicolo is not used.
+        /// </summary>
+        public RatingDto versione_immatricolazione(string targa, tipo_veicolo tipo_Veicolo)
+        {
+            return versione_immatricolazione(targa);
+        }
+
         public RatingDto versione_immatricolazione(string targa)
         {
             string country = "IT";

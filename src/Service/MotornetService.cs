@@ -13,8 +13,6 @@ using System.Runtime.Serialization.Json;
 using Microsoft.Extensions.Logging.Abstractions;
 using ZalraDor.Utility.models;
 using System.ServiceModel;
-using IExpedierTaskManager = ZalraDor.Utility.Interface.IExpedierTaskManager;
-using ZalraDor.Utility.Model;
 using ZalraDor.Utility.motornetService;
 
 namespace ZalraDor.Utility.Service

@@ -1,6 +1,3 @@
-using Zalrador.Core.Utilities.Interfaces;
-using ZalraDor.Utility.Interfaces;
-
 namespace ZalraDor.Utility.models
 {
     /// <summary>
