@@ -63,7 +63,7 @@ namespace ZalraDor.Utility.Service
                     client.DefaultRequestHeaders.Clear();
                     client.DefaultRequestHeaders.Add("Authorization", login.typeToken + " " + login.accessToken);
                     client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate, br");
-                    var r = client.GetAsync("https://apiv2.autobiz.com/referential/v1/car-details/registration/" + targa + "/it").Result;
+                    var r = client.GetAsync(EndpointHost() + "/referential/v1/car-details/registration/" + targa + "/it").Result;
                     if (r.StatusCode == HttpStatusCode.OK)
                     {
                         var carDetails =
@@ -144,6 +144,15 @@ namespace ZalraDor.Utility.Service
         }
 
         /// <summary>
+        /// Scheme and host of the configured endpoint, on which the data addresses stand too, e.g.
+        /// "https://apiv2.autobiz.com".
+        /// </summary>
+        private string EndpointHost()
+        {
+            return new System.Uri(_options.endpoint).GetLeftPart(System.UriPartial.Authority);
+        }
+
+        /// <summary>
         /// dto.nextStepHref, anno and km are placed straight into the quotation path; a non-OK
         /// quotation response leaves error unset and the price unchanged.
         /// </summary>
@@ -165,7 +174,7 @@ namespace ZalraDor.Utility.Service
                             .Result);
                         client.DefaultRequestHeaders.Clear();
                         client.DefaultRequestHeaders.Add("Authorization", login.typeToken + " " + login.accessToken);
-                        var r = client.GetAsync("https://apiv2.autobiz.com/quotation/v1/version/" +
+                        var r = client.GetAsync(EndpointHost() + "/quotation/v1/version/" +
                             dto.nextStepHref + "/year/" + dto.anno +
                             "/mileage/" + dto.km + "/quotation"
                             ).Result;

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.ServiceModel;
 using Environment = ZalraDor.Utility.Const.Environment;
 
 namespace ZalraDor.Utility.Service
@@ -48,10 +49,10 @@ namespace ZalraDor.Utility.Service
                 if(string.IsNullOrWhiteSpace(_options.bancaDati))
                 {
                     // A blank binding name falls back to the default and is written back into the
-                    // shared options, which Valutazione also reads.
+                    // shared options.
                     _options.bancaDati = "BancaDatiServiceSoap121";
                 }
-                SoapADSQPServiceClient ws = new SoapADSQPServiceClient(_options.bancaDati);
+                SoapADSQPServiceClient ws = new SoapADSQPServiceClient(new BasicHttpsBinding(), new EndpointAddress(_options.endpoint));
 
                 DomusCredential credential = new DomusCredential();
                 credential.Login = _options.username;
@@ -121,7 +122,7 @@ namespace ZalraDor.Utility.Service
                 param.CodiceInfocarAM = dto.codiceInfocar;
                 param.KmPercorsi = dto.km;
 
-                SoapADSQPServiceClient ws = new SoapADSQPServiceClient(_options.bancaDati);
+                SoapADSQPServiceClient ws = new SoapADSQPServiceClient(new BasicHttpsBinding(), new EndpointAddress(_options.endpoint));
 
                 DomusCredential credential = new DomusCredential();
                 credential.Login = _options.username;

@@ -35,6 +35,9 @@ namespace StandIns
             });
             var data = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json")));
             Motornet.Map(app, data["motornet"]);
+            Autobiz.Map(app, data["autobiz"]);
+            Indicata.Map(app, data["indicata"]);
+            Infocar.Map(app, data["infocar"]);
             return app;
         }
 
