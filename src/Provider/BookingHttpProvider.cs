@@ -10,6 +10,11 @@ namespace ZalraDor.Utility.Provider
     public class BookingHttpProvider
     {
         /// <summary>
+        /// Scheme and host of the booking API that every call goes to.
+        /// </summary>
+        public static string BaseAddress { get; set; } = "https://booking-api.example";
+
+        /// <summary>
         /// Blocks the calling thread for up to five minutes; returns false only when an exception
         /// is thrown, and any HTTP status, including an error status, counts as success.
         /// </summary>
@@ -18,7 +23,7 @@ namespace ZalraDor.Utility.Provider
             try
             {
                 HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
-                var resultGetAlert = hc.GetAsync(string.Format("https://booking-api.example/Book/SetBookedAndJob?IDVehicle={0}&clearCache=true", IDVehicle)).Result.Content.ReadAsStringAsync().Result;
+                var resultGetAlert = hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.Content.ReadAsStringAsync().Result;
             }
             catch (Exception ex)
             {
@@ -39,7 +44,7 @@ namespace ZalraDor.Utility.Provider
         private static void AsyncOperation(long IDVehicle)
         {
             HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
-            var resultGetAlert = hc.GetAsync(string.Format("https://booking-api.example/Book/SetBookedAndJob?IDVehicle={0}&clearCache=true", IDVehicle)).Result.Content.ReadAsStringAsync().Result;
+            var resultGetAlert = hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.Content.ReadAsStringAsync().Result;
         }
     }
 }

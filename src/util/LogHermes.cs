@@ -19,11 +19,16 @@ namespace ZalraDor.Utility.util
         /// </summary>
         private static HttpClient client = new HttpClient();
 
+        /// <summary>
+        /// Scheme and host of the logger API that every call goes to.
+        /// </summary>
+        public static string BaseAddress { get; set; } = "https://logger-api.example";
+
         public static void Ipverify(string IdDealer)
         {
             try
             {
-                var url = $"https://logger-api.example/logger/myip?codconc={IdDealer}";
+                var url = $"{BaseAddress}/logger/myip?codconc={IdDealer}";
 
                 // The response is not checked, so a non-success status is ignored just like a
                 // network error.
@@ -40,7 +45,7 @@ namespace ZalraDor.Utility.util
         {
             try
             {
-                var url = $"https://logger-api.example/logger/myipforumbraco?codconc={IdDealer}";
+                var url = $"{BaseAddress}/logger/myipforumbraco?codconc={IdDealer}";
 
                 var response = client.GetAsync(url).Result;
 
@@ -65,7 +70,7 @@ namespace ZalraDor.Utility.util
                 log.CodConc = IdDealer;
                 log.message = message;
 
-                using (var request = new HttpRequestMessage(HttpMethod.Post, "https://logger-api.example/logger/exceptionpost"))
+                using (var request = new HttpRequestMessage(HttpMethod.Post, $"{BaseAddress}/logger/exceptionpost"))
                 {
                     var json = JsonConvert.SerializeObject(log);
                     using (var stringContent = new StringContent(json, Encoding.UTF8, "application/json"))
@@ -94,7 +99,7 @@ namespace ZalraDor.Utility.util
             try
             {
 
-                using (var request = new HttpRequestMessage(HttpMethod.Post, $"https://logger-api.example/logger/PostExceptionExtended"))
+                using (var request = new HttpRequestMessage(HttpMethod.Post, $"{BaseAddress}/logger/PostExceptionExtended"))
                 {
                     var json = JsonConvert.SerializeObject(exception);
                     using (var stringContent = new StringContent(json, Encoding.UTF8, "application/json"))

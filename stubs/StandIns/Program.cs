@@ -1,6 +1,7 @@
 // Stand-in host for the remote services the library calls (Motornet, Infocar, Autobiz, Indicata,
 // Stripe, Nexi, the booking API and the logger API): each under its own path, on 127.0.0.1 only,
 // over HTTPS, answering from data.json and printing one line per request.
+using System.Collections.Concurrent;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -38,7 +39,20 @@ namespace StandIns
             Autobiz.Map(app, data["autobiz"]);
             Indicata.Map(app, data["indicata"]);
             Infocar.Map(app, data["infocar"]);
+            Payments.Map(app, data["stripe"], data["nexi"]);
+            Dealer.Map(app);
             return app;
+        }
+
+        /// <summary>
+        /// What the payment, booking and logger stand-ins were sent, by service, as printed.
+        /// </summary>
+        public static readonly ConcurrentDictionary<string, ConcurrentQueue<string>> Received = new();
+
+        public static void Keep(string service, string entry)
+        {
+            Received.GetOrAdd(service, _ => new ConcurrentQueue<string>()).Enqueue(entry);
+            Console.WriteLine($"{service}: {entry}");
         }
 
         private static X509Certificate2 Certificate(string certPath)
