@@ -13,7 +13,9 @@ namespace StandIns
     {
         public static void Main(string[] args)
         {
-            Build(args).Run();
+            var app = Build(args);
+            app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("stand-ins listening on " + string.Join(", ", app.Urls)));
+            app.Run();
         }
 
         /// <summary>
