@@ -16,6 +16,9 @@ namespace StandIns
                 var parts = request.Headers.Authorization.ToString().Split(' ', 2);
                 return parts.Length == 2 && (string)data["users"][parts[0]] == parts[1];
             }
+            // Null when the caller is known and the item was found.
+            IResult Refusal(HttpRequest request, JsonNode item) =>
+                !Authorized(request) ? Results.Unauthorized() : item == null ? Results.NotFound() : null;
 
             app.MapGet("/indicata", (HttpRequest request) => !Authorized(request) ? Results.Unauthorized() : Results.Json(new
             {
@@ -25,8 +28,8 @@ namespace StandIns
             app.MapGet("/indicata/reg/{country}/{plate}", (HttpRequest request, string plate) =>
             {
                 var car = data["targhe"][plate.ToUpperInvariant()];
-                if (!Authorized(request) || car == null)
-                    return Authorized(request) ? Results.NotFound() : Results.Unauthorized();
+                if (Refusal(request, car) is IResult refusal)
+                    return refusal;
                 return Results.Json(new
                 {
                     identifier = plate,
@@ -39,8 +42,8 @@ namespace StandIns
 
             app.MapGet("/indicata/variants/{id}", (HttpRequest request, string id) =>
             {
-                if (!Authorized(request) || data["varianti"][id] == null)
-                    return Authorized(request) ? Results.NotFound() : Results.Unauthorized();
+                if (Refusal(request, data["varianti"][id]) is IResult refusal)
+                    return refusal;
                 return Results.Json(new
                 {
                     valuation = new[] { new { trim = (string)data["varianti"][id]["nome"], href = Base(request) + "/valuations/" + id + "{/profiles}?country=IT{&odometer,condition,vatreclaimable,geopostalcode,georadius}", rel = "valuation", templated = true } }
@@ -50,8 +53,8 @@ namespace StandIns
             app.MapGet("/indicata/valuations/{id}/{profile}", (HttpRequest request, string id, double? odometer) =>
             {
                 var variant = data["varianti"][id];
-                if (!Authorized(request) || variant == null)
-                    return Authorized(request) ? Results.NotFound() : Results.Unauthorized();
+                if (Refusal(request, variant) is IResult refusal)
+                    return refusal;
                 var value = Math.Max(0, (double)variant["valore"] - (odometer ?? 0) * (double)data["euro_per_km"]);
                 return Results.Json(new { valuations = new[] { new { amount = new { value = value.ToString(System.Globalization.CultureInfo.InvariantCulture), currency = "EUR" } } } });
             });

@@ -13,11 +13,12 @@ namespace StandIns
         {
             var endpoints = new List<JsonObject>();
             bool Authorized(HttpRequest request) => request.Headers.Authorization.ToString() == "Bearer " + (string)stripe["key"];
+            IResult Refused() => Results.Json(new { error = new { type = "invalid_request_error", message = "Invalid API Key provided" } }, statusCode: 401);
 
             app.MapGet("/v1/webhook_endpoints", (HttpRequest request, int? limit) =>
             {
                 if (!Authorized(request))
-                    return Results.Json(new { error = new { type = "invalid_request_error", message = "Invalid API Key provided" } }, statusCode: 401);
+                    return Refused();
                 lock (endpoints)
                 {
                     var page = endpoints.Take(limit ?? 10).Select(e => e.DeepClone()).ToArray();
@@ -28,7 +29,7 @@ namespace StandIns
             app.MapPost("/v1/webhook_endpoints", async (HttpRequest request) =>
             {
                 if (!Authorized(request))
-                    return Results.Json(new { error = new { type = "invalid_request_error", message = "Invalid API Key provided" } }, statusCode: 401);
+                    return Refused();
                 var form = await request.ReadFormAsync();
                 var endpoint = new JsonObject
                 {
@@ -45,7 +46,7 @@ namespace StandIns
             app.MapDelete("/v1/webhook_endpoints/{id}", (HttpRequest request, string id) =>
             {
                 if (!Authorized(request))
-                    return Results.Json(new { error = new { type = "invalid_request_error", message = "Invalid API Key provided" } }, statusCode: 401);
+                    return Refused();
                 lock (endpoints)
                     if (endpoints.RemoveAll(e => (string)e["id"] == id) == 0)
                         return Results.Json(new { error = new { type = "invalid_request_error", message = "No such webhook endpoint" } }, statusCode: 404);
