@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using ZalraDor.Utility.Const;
 using ZalraDor.Utility.models;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net;
 using System.Net.Http;
 
@@ -52,8 +53,8 @@ namespace ZalraDor.Utility.Service
                     // shared options object.
                     _options.endpoint = "https://apiv2.autobiz.com/users/v1/auth";
                 }
-                HttpClient client = new HttpClient();
-                var response = GetLoginResponse(client);
+                using HttpClient client = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.All });
+                using var response = GetLoginResponse(client);
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     var login = JsonConvert.DeserializeObject<AutobizLogin>(response.Content.ReadAsStringAsync()
@@ -63,7 +64,7 @@ namespace ZalraDor.Utility.Service
                     client.DefaultRequestHeaders.Clear();
                     client.DefaultRequestHeaders.Add("Authorization", login.typeToken + " " + login.accessToken);
                     client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate, br");
-                    var r = client.GetAsync(EndpointHost() + "/referential/v1/car-details/registration/" + targa + "/it").Result;
+                    using var r = client.GetAsync(EndpointHost() + "/referential/v1/car-details/registration/" + targa + "/it").Result;
                     if (r.StatusCode == HttpStatusCode.OK)
                     {
                         var carDetails =
@@ -136,7 +137,7 @@ namespace ZalraDor.Utility.Service
         private HttpResponseMessage GetLoginResponse(HttpClient client = null)
         {
             if (client == null)
-                client = new HttpClient();
+                client = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.All });
             client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate, br");
             client.DefaultRequestHeaders.Add("Username", _options.username);
             client.DefaultRequestHeaders.Add("Password", _options.password);
@@ -154,7 +155,7 @@ namespace ZalraDor.Utility.Service
 
         /// <summary>
         /// dto.nextStepHref, anno and km are placed straight into the quotation path; a non-OK
-        /// quotation response leaves error unset and the price unchanged.
+        /// quotation response sets error, leaving the price unchanged.
         /// </summary>
         public RatingDto Valutazione(RatingDto dto)
         {
@@ -166,15 +167,15 @@ namespace ZalraDor.Utility.Service
             {
                 try
                 {
-                    HttpClient client = new HttpClient();
-                    var response = GetLoginResponse(client);
+                    using HttpClient client = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.All });
+                    using var response = GetLoginResponse(client);
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
                         var login = JsonConvert.DeserializeObject<AutobizLogin>(response.Content.ReadAsStringAsync()
                             .Result);
                         client.DefaultRequestHeaders.Clear();
                         client.DefaultRequestHeaders.Add("Authorization", login.typeToken + " " + login.accessToken);
-                        var r = client.GetAsync(EndpointHost() + "/quotation/v1/version/" +
+                        using var r = client.GetAsync(EndpointHost() + "/quotation/v1/version/" +
                             dto.nextStepHref + "/year/" + dto.anno +
                             "/mileage/" + dto.km + "/quotation"
                             ).Result;
@@ -183,9 +184,14 @@ namespace ZalraDor.Utility.Service
                             var valuation =
                                 JsonConvert.DeserializeObject<AutobizValuation>(
                                     r.Content.ReadAsStringAsync().Result);
-                            // The tradeIn text is truncated to an int, e.g. "4999.9" becomes 4999;
-                            // unparsable text gives 0.
-                            dto.quotazioneRitiro = (int)(double.TryParse(valuation._quotation.tradeIn, out double value) ? value : 0);
+                            // The tradeIn text (decimal point, whatever the culture) is truncated to
+                            // an int, e.g. "4999.9" becomes 4999; unparsable text gives 0.
+                            dto.quotazioneRitiro = (int)(double.TryParse(valuation._quotation.tradeIn, CultureInfo.InvariantCulture, out double value) ? value : 0);
+                        }
+                        else
+                        {
+                            dto.error = true;
+                            dto.errorMessage = error.ErrorConnection.ToString();
                         }
                     }
                     else

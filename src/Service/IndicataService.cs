@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using ZalraDor.Utility.Const;
 using ZalraDor.Utility.models;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -49,7 +50,7 @@ namespace ZalraDor.Utility.Service
                 {
                     _options.endpoint = "https://ws.indicata.com/vivi/v2";
                 }
-                HttpClient client = new HttpClient();
+                using HttpClient client = new HttpClient();
                 // The username is passed as the header scheme and the password as its parameter.
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(_options.username, _options.password);
                 var response = client.GetAsync(_options.endpoint).Result;
@@ -150,7 +151,7 @@ namespace ZalraDor.Utility.Service
                         dto.errorMessage = error.ErrorConnection.ToString();
                         return dto;
                     }
-                    HttpClient client = new HttpClient();
+                    using HttpClient client = new HttpClient();
                     client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(_options.username, _options.password);
                     var response = client.GetAsync(dto.nextStepHref).Result;
                     if (response.StatusCode == HttpStatusCode.OK)
@@ -170,15 +171,21 @@ namespace ZalraDor.Utility.Service
                             var valuation =
                                 JsonConvert.DeserializeObject<indicataFinalValuations>(
                                     r.Content.ReadAsStringAsync().Result);
-                            // An empty valuation list gives a price of 0 rather than an error.
+                            // An empty valuation list gives a price of 0 rather than an error; the
+                            // amount has a decimal point, whatever the culture.
                             if (valuation != null && valuation.valuations.Any())
                             {
-                                dto.quotazioneRitiro = (int)(double.TryParse(valuation.valuations[0].amount.value, out double value) ? value : 0);
+                                dto.quotazioneRitiro = (int)(double.TryParse(valuation.valuations[0].amount.value, CultureInfo.InvariantCulture, out double value) ? value : 0);
                             }
                             else
                             {
                                 dto.quotazioneRitiro = 0;
                             }
+                        }
+                        else
+                        {
+                            dto.error = true;
+                            dto.errorMessage = error.ErrorConnection.ToString();
                         }
                     }
                     else

@@ -52,7 +52,7 @@ namespace ZalraDor.Utility.Service
                     // shared options.
                     _options.bancaDati = "BancaDatiServiceSoap121";
                 }
-                SoapADSQPServiceClient ws = new SoapADSQPServiceClient(new BasicHttpsBinding(), new EndpointAddress(_options.endpoint));
+                using SoapADSQPServiceClient ws = new SoapADSQPServiceClient(new BasicHttpsBinding(), new EndpointAddress(_options.endpoint));
 
                 DomusCredential credential = new DomusCredential();
                 credential.Login = _options.username;
@@ -122,7 +122,7 @@ namespace ZalraDor.Utility.Service
                 param.CodiceInfocarAM = dto.codiceInfocar;
                 param.KmPercorsi = dto.km;
 
-                SoapADSQPServiceClient ws = new SoapADSQPServiceClient(new BasicHttpsBinding(), new EndpointAddress(_options.endpoint));
+                using SoapADSQPServiceClient ws = new SoapADSQPServiceClient(new BasicHttpsBinding(), new EndpointAddress(_options.endpoint));
 
                 DomusCredential credential = new DomusCredential();
                 credential.Login = _options.username;
@@ -130,14 +130,13 @@ namespace ZalraDor.Utility.Service
 
                 QuotazionePersonalizzataWebMethodResult result = ws.GetQuotazionePersonalizzata(credential, param);
 
-                if (result == null)
+                if (result == null || result.QuotazionePersonalizzata == null)
                 {
                     dto.error = true;
                     dto.errorMessage = error.ErrorConnection.ToString();
                 }
                 else
                 {
-                    // A result with a null QuotazionePersonalizzata throws here.
                     dto.quotazioneRitiro = result.QuotazionePersonalizzata.QuotazioneRitiro;
                 }
             }

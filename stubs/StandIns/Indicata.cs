@@ -53,7 +53,8 @@ namespace StandIns
             app.MapGet("/indicata/valuations/{id}/{profile}", (HttpRequest request, string id, double? odometer) =>
             {
                 var variant = data["varianti"][id];
-                if (Refusal(request, variant) is IResult refusal)
+                // A variant without a value in data.json has no valuation: Not Found.
+                if (Refusal(request, variant?["valore"]) is IResult refusal)
                     return refusal;
                 var value = Math.Max(0, (double)variant["valore"] - (odometer ?? 0) * (double)data["euro_per_km"]);
                 return Results.Json(new { valuations = new[] { new { amount = new { value = value.ToString(System.Globalization.CultureInfo.InvariantCulture), currency = "EUR" } } } });

@@ -30,7 +30,10 @@ namespace StandIns
             var certificate = Certificate(builder.Configuration["cert"] ?? typeof(StandIn).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == "CertificateFile").Value);
             builder.WebHost.ConfigureKestrel(k => k.ConfigureHttpsDefaults(h => h.ServerCertificate = certificate));
             builder.WebHost.UseUrls(builder.Configuration["urls"] ?? "https://127.0.0.1:5443");
+            // Bodies are compressed when the caller asks for it, as the real services do.
+            builder.Services.AddResponseCompression(o => o.EnableForHttps = true);
             var app = builder.Build();
+            app.UseResponseCompression();
             app.Use(async (context, next) =>
             {
                 await next();

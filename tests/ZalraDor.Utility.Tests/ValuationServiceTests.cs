@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using Xunit;
 using ZalraDor.Utility.models;
@@ -25,6 +26,23 @@ namespace ZalraDor.Utility.Tests
         private InfocarService Infocar(string password = "info-pass") =>
             new InfocarService(Create(new InfocarOptions { endpoint = _standIns.BaseUrl + "/infocar", username = "dealer", password = password, environment = Const.Environment.Live }));
 
+        /// <summary>
+        /// Runs the call on a server whose culture is Italian (comma decimals, dot thousands).
+        /// </summary>
+        private static T InItalian<T>(System.Func<T> call)
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("it-IT");
+            try
+            {
+                return call();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void Autobiz_LooksUpThePlateAndReportsErrors()
         {
@@ -47,6 +65,10 @@ namespace ZalraDor.Utility.Tests
 
             Assert.Equal(12900, Autobiz().Valutazione(dto).quotazioneRitiro);
             Assert.Equal("ErrorConnection", Autobiz("wrong").Valutazione(new RatingDto { nextStepHref = "VW-GOLF-1", anno = "2018", km = "0" }).errorMessage);
+            var noQuotation = Autobiz().Valutazione(new RatingDto { nextStepHref = "VW-GOLF-1", anno = "2010", km = "0" });
+            Assert.Equal((true, "ErrorConnection"), (noQuotation.error, noQuotation.errorMessage));
+            dto.km = "20010";
+            Assert.Equal(12899, InItalian(() => Autobiz().Valutazione(dto).quotazioneRitiro));
         }
 
         [Fact]
@@ -74,6 +96,11 @@ namespace ZalraDor.Utility.Tests
             Assert.Equal(11200, Indicata().Valutazione(noKm).quotazioneRitiro);
             var elsewhere = Indicata().Valutazione(new RatingDto { nextStepHref = "https://localhost:1/indicata/variants/PE208-1", km = "1" });
             Assert.Equal(("ErrorConnection", 0), (elsewhere.errorMessage, elsewhere.quotazioneRitiro));
+            dto.km = "40010";
+            Assert.Equal(9999, InItalian(() => Indicata().Valutazione(dto).quotazioneRitiro));
+            var yaris = Indicata().versione_immatricolazione("ST678UV");
+            var noValuation = Indicata().Valutazione(new RatingDto { nextStepHref = yaris.allestimenti[1].nextStep });
+            Assert.Equal((true, "ErrorConnection"), (noValuation.error, noValuation.errorMessage));
         }
 
         [Fact]
