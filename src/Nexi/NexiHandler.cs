@@ -18,12 +18,12 @@ namespace ZalraDor.Utility.Nexi
         private NexiOptions _nexiOptions;
 
         /// <summary>
-        /// The logger is always null here, so errors in GoToPay are swallowed without a log entry.
+        /// Errors in GoToPay go to the logger, when one is given, and GoToPay returns null.
         /// </summary>
-        public NexiHandler(NexiOptions options)
+        public NexiHandler(NexiOptions options, ILogger<NexiHandler> logger = null)
         {
             _nexiOptions = options;
-            _logger = null;
+            _logger = logger;
         }
         public string GoToPay(NexiDto nexiDto)
         {
@@ -35,7 +35,7 @@ namespace ZalraDor.Utility.Nexi
                 string stringTome = "codTrans=" + nexiDto.codTrans + "divisa=" + nexiDto.divisa + "importo=" + nexiDto.importo + this._nexiOptions.ChiaveSegreta;
                 string hashMac = HashMac(stringTome);
 
-                HttpClient client = new HttpClient();
+                using HttpClient client = new HttpClient();
 
                 // The values sent must be the same strings used in the MAC, or the gateway rejects
                 // the signature.
@@ -83,7 +83,7 @@ namespace ZalraDor.Utility.Nexi
                     requestNexiData.Add("num_contratto", nexiDto.num_contratto);
                 }
 
-                HttpResponseMessage requestMessage = client.PostAsync(this._nexiOptions.RequestUrl,
+                using HttpResponseMessage requestMessage = client.PostAsync(this._nexiOptions.RequestUrl,
                        new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(requestNexiData), Encoding.UTF8, "application/json")).Result;
 
                 // Any status other than 200, or any exception, yields null.

@@ -15,15 +15,15 @@ namespace ZalraDor.Utility.Provider
         public static string BaseAddress { get; set; } = "https://booking-api.example";
 
         /// <summary>
-        /// Blocks the calling thread for up to five minutes; returns false only when an exception
-        /// is thrown, and any HTTP status, including an error status, counts as success.
+        /// Blocks the calling thread for up to five minutes; returns false when an exception is
+        /// thrown or the service answers with an error status.
         /// </summary>
         public static bool BookVehicle(long IDVehicle)
         {
             try
             {
-                HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
-                var resultGetAlert = hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.Content.ReadAsStringAsync().Result;
+                using HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
+                var resultGetAlert = hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.EnsureSuccessStatusCode().Content.ReadAsStringAsync().Result;
             }
             catch (Exception ex)
             {
@@ -43,7 +43,7 @@ namespace ZalraDor.Utility.Provider
 
         private static void AsyncOperation(long IDVehicle)
         {
-            HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
+            using HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
             var resultGetAlert = hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.Content.ReadAsStringAsync().Result;
         }
     }

@@ -16,10 +16,10 @@ namespace ZalraDor.Utility.Stripe
         private ILogger<StripeHandler> _logger;
         private models.StripeOptions _stripeOptions;
 
-        public StripeHandler(IOptions<models.StripeOptions> optionsSnapshot)
+        public StripeHandler(IOptions<models.StripeOptions> optionsSnapshot, ILogger<StripeHandler> logger = null)
         {
             _stripeOptions = optionsSnapshot.Value;
-            _logger = null;
+            _logger = logger;
             InitWebHook();
         }
 

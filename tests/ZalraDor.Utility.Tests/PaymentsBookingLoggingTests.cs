@@ -1,6 +1,8 @@
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Testing;
 using Stripe;
 using Xunit;
 using ZalraDor.Utility.models;
@@ -56,6 +58,12 @@ namespace ZalraDor.Utility.Tests
             Add("https://dealer.example/stripe/hook");
             new StripeHandler(options);
             Assert.Equal(first.Id, Assert.Single(Endpoints()).Id);
+
+            StripeConfiguration.ApiKey = "sk_test_wrong";
+            StripeConfiguration.StripeClient = new StripeClient("sk_test_wrong", apiBase: _standIns.BaseUrl);
+            var logger = new FakeLogger<StripeHandler>();
+            new StripeHandler(Microsoft.Extensions.Options.Options.Create(new StripeOptions { StripePrivateKey = "sk_test_wrong", WebHookUrl = "https://dealer.example/stripe/hook" }), logger);
+            Assert.Equal((LogLevel.Error, "Invalid API Key provided"), (logger.LatestRecord.Level, logger.LatestRecord.Message));
         }
 
         [Fact]
@@ -88,6 +96,8 @@ namespace ZalraDor.Utility.Tests
                 Thread.Sleep(50);
             Assert.True(WasSent("booking", "IDVehicle=4343"));
 
+            BookingHttpProvider.BaseAddress = _standIns.BaseUrl + "/missing";
+            Assert.False(BookingHttpProvider.BookVehicle(4546));
             BookingHttpProvider.BaseAddress = "https://127.0.0.1:1";
             Assert.False(BookingHttpProvider.BookVehicle(4545));
         }
