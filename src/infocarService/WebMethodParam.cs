@@ -1,39 +1,95 @@
-namespace ZalraDor.Utility.infocarService {
-    using System.Runtime.Serialization;
-    
-    
+namespace ZalraDor.Utility.infocarService
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebMethodParam", Namespace="http://www.infocar.org/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.ModelliWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.AllestimentiWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.InfocarDaTargaWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.DatiTecniciDettagliatiWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.DatiTecniciCompletiWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.CodiciCasaWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.UltimiEquipCasaWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.EquipaggiamentiListinoWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.EquipaggiamentiRegoleWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.CodiceRtWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.DannoWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.EquipNormalizzatiWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.ListinoAllestimentoWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.AnagraficaWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.PrevisioneNuovoStandardWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.PrevisioneUsatoStandardWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.PrevisioneUsatoPersonalizzataWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.PrevisioneNuovoPersonalizzataWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.QuotazioneNoteQualificantiWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.QuotazioneStandardWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.QuotazioneInformazioniWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.QuotazionePersonalizzataWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.CodiciOmologazioneWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.CodiciRiparazioneWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.PreventivoCarrozzeriaWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.PreventivoMeccanicaWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.PianiTagliandoWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.IntervalliTagliandoWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.PreventivoTagliandoWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.ConfigurazioneDaVinWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.ConfigurazioneDaTargaWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.CodiciCarrozzeriaWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.InstantWebUrlWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.InterrogazioniReportWebMethodParam))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZalraDor.Utility.infocarService.MarcheWebMethodParam))]
+    public class WebMethodParam : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="InstantWebUrlWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
-    public class InstantWebUrlWebMethodParam : WebMethodParam {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ModelliWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class ModelliWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string AlimentazioneField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CambioField;
+        private string CarrozzeriaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CapRicercaField;
+        private string CategoriaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string ChilometriField;
+        private string CodiceMarcaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CodiceInfocarAMField;
+        private string ImmatricolazioneAField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string DataImmatricolazioneField;
+        private string ImmatricolazioneDaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string DescrizioneVeicoloField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string LocalitaRicercaField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string PotenzaCVField;
+        private string InVenditaField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Alimentazione {
@@ -49,163 +105,66 @@ namespace ZalraDor.Utility.infocarService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Cambio {
+        public string Carrozzeria {
             get {
-                return this.CambioField;
+                return this.CarrozzeriaField;
             }
             set {
-                if ((object.ReferenceEquals(this.CambioField, value) != true)) {
-                    this.CambioField = value;
-                    this.RaisePropertyChanged("Cambio");
+                if ((object.ReferenceEquals(this.CarrozzeriaField, value) != true)) {
+                    this.CarrozzeriaField = value;
+                    this.RaisePropertyChanged("Carrozzeria");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CapRicerca {
+        public string Categoria {
             get {
-                return this.CapRicercaField;
+                return this.CategoriaField;
             }
             set {
-                if ((object.ReferenceEquals(this.CapRicercaField, value) != true)) {
-                    this.CapRicercaField = value;
-                    this.RaisePropertyChanged("CapRicerca");
+                if ((object.ReferenceEquals(this.CategoriaField, value) != true)) {
+                    this.CategoriaField = value;
+                    this.RaisePropertyChanged("Categoria");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Chilometri {
+        public string CodiceMarca {
             get {
-                return this.ChilometriField;
+                return this.CodiceMarcaField;
             }
             set {
-                if ((object.ReferenceEquals(this.ChilometriField, value) != true)) {
-                    this.ChilometriField = value;
-                    this.RaisePropertyChanged("Chilometri");
+                if ((object.ReferenceEquals(this.CodiceMarcaField, value) != true)) {
+                    this.CodiceMarcaField = value;
+                    this.RaisePropertyChanged("CodiceMarca");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CodiceInfocarAM {
+        public string ImmatricolazioneA {
             get {
-                return this.CodiceInfocarAMField;
+                return this.ImmatricolazioneAField;
             }
             set {
-                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
-                    this.CodiceInfocarAMField = value;
-                    this.RaisePropertyChanged("CodiceInfocarAM");
+                if ((object.ReferenceEquals(this.ImmatricolazioneAField, value) != true)) {
+                    this.ImmatricolazioneAField = value;
+                    this.RaisePropertyChanged("ImmatricolazioneA");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DataImmatricolazione {
+        public string ImmatricolazioneDa {
             get {
-                return this.DataImmatricolazioneField;
+                return this.ImmatricolazioneDaField;
             }
             set {
-                if ((object.ReferenceEquals(this.DataImmatricolazioneField, value) != true)) {
-                    this.DataImmatricolazioneField = value;
-                    this.RaisePropertyChanged("DataImmatricolazione");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DescrizioneVeicolo {
-            get {
-                return this.DescrizioneVeicoloField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.DescrizioneVeicoloField, value) != true)) {
-                    this.DescrizioneVeicoloField = value;
-                    this.RaisePropertyChanged("DescrizioneVeicolo");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string LocalitaRicerca {
-            get {
-                return this.LocalitaRicercaField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.LocalitaRicercaField, value) != true)) {
-                    this.LocalitaRicercaField = value;
-                    this.RaisePropertyChanged("LocalitaRicerca");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PotenzaCV {
-            get {
-                return this.PotenzaCVField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.PotenzaCVField, value) != true)) {
-                    this.PotenzaCVField = value;
-                    this.RaisePropertyChanged("PotenzaCV");
-                }
-            }
-        }
-    }
-    
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="InterrogazioniReportWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
-    public class InterrogazioniReportWebMethodParam : WebMethodParam {
-    }
-    
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="MarcheWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
-    public class MarcheWebMethodParam : WebMethodParam {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string AutoField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string FuoristradaField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string InVenditaField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string MicrovettureField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string MotoField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string VeicoliCommercialiField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Auto {
-            get {
-                return this.AutoField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AutoField, value) != true)) {
-                    this.AutoField = value;
-                    this.RaisePropertyChanged("Auto");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Fuoristrada {
-            get {
-                return this.FuoristradaField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.FuoristradaField, value) != true)) {
-                    this.FuoristradaField = value;
-                    this.RaisePropertyChanged("Fuoristrada");
+                if ((object.ReferenceEquals(this.ImmatricolazioneDaField, value) != true)) {
+                    this.ImmatricolazioneDaField = value;
+                    this.RaisePropertyChanged("ImmatricolazioneDa");
                 }
             }
         }
@@ -222,263 +181,115 @@ namespace ZalraDor.Utility.infocarService {
                 }
             }
         }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Microvetture {
-            get {
-                return this.MicrovettureField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.MicrovettureField, value) != true)) {
-                    this.MicrovettureField = value;
-                    this.RaisePropertyChanged("Microvetture");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Moto {
-            get {
-                return this.MotoField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.MotoField, value) != true)) {
-                    this.MotoField = value;
-                    this.RaisePropertyChanged("Moto");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string VeicoliCommerciali {
-            get {
-                return this.VeicoliCommercialiField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.VeicoliCommercialiField, value) != true)) {
-                    this.VeicoliCommercialiField = value;
-                    this.RaisePropertyChanged("VeicoliCommerciali");
-                }
-            }
-        }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CodiceEquipaggiamentoQualificante", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
-    public class CodiceEquipaggiamentoQualificante : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+    [System.Runtime.Serialization.DataContractAttribute(Name="AllestimentiWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class AllestimentiWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CodiceGlossarioField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CodiceGlossario {
-            get {
-                return this.CodiceGlossarioField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.CodiceGlossarioField, value) != true)) {
-                    this.CodiceGlossarioField = value;
-                    this.RaisePropertyChanged("CodiceGlossario");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="VeicoloTagliando", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
-    public class VeicoloTagliando : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        private string AlimentazioneField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string ChilometriPercorsiField;
+        private string CarrozzeriaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CodiceInfocarAMField;
+        private string CategoriaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CodiceMotoreField;
+        private string CilindrataAField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string DataImmatricolazioneField;
+        private string CilindrataDaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string TelaioField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChilometriPercorsi {
-            get {
-                return this.ChilometriPercorsiField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ChilometriPercorsiField, value) != true)) {
-                    this.ChilometriPercorsiField = value;
-                    this.RaisePropertyChanged("ChilometriPercorsi");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CodiceInfocarAM {
-            get {
-                return this.CodiceInfocarAMField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
-                    this.CodiceInfocarAMField = value;
-                    this.RaisePropertyChanged("CodiceInfocarAM");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CodiceMotore {
-            get {
-                return this.CodiceMotoreField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.CodiceMotoreField, value) != true)) {
-                    this.CodiceMotoreField = value;
-                    this.RaisePropertyChanged("CodiceMotore");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DataImmatricolazione {
-            get {
-                return this.DataImmatricolazioneField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.DataImmatricolazioneField, value) != true)) {
-                    this.DataImmatricolazioneField = value;
-                    this.RaisePropertyChanged("DataImmatricolazione");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Telaio {
-            get {
-                return this.TelaioField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.TelaioField, value) != true)) {
-                    this.TelaioField = value;
-                    this.RaisePropertyChanged("Telaio");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="IntervalloTagliando", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
-    public class IntervalloTagliando : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ChilometraggioField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CodiceSpiaField;
+        private string CodiceModelloField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string DescrizioneField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int MesiField;
+        private string ImmatricolazioneAField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string OreManoOperaField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SelezionatoField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int SequenzaField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
+        private string ImmatricolazioneDaField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Chilometraggio {
+        public string Alimentazione {
             get {
-                return this.ChilometraggioField;
+                return this.AlimentazioneField;
             }
             set {
-                if ((this.ChilometraggioField.Equals(value) != true)) {
-                    this.ChilometraggioField = value;
-                    this.RaisePropertyChanged("Chilometraggio");
+                if ((object.ReferenceEquals(this.AlimentazioneField, value) != true)) {
+                    this.AlimentazioneField = value;
+                    this.RaisePropertyChanged("Alimentazione");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CodiceSpia {
+        public string Carrozzeria {
             get {
-                return this.CodiceSpiaField;
+                return this.CarrozzeriaField;
             }
             set {
-                if ((object.ReferenceEquals(this.CodiceSpiaField, value) != true)) {
-                    this.CodiceSpiaField = value;
-                    this.RaisePropertyChanged("CodiceSpia");
+                if ((object.ReferenceEquals(this.CarrozzeriaField, value) != true)) {
+                    this.CarrozzeriaField = value;
+                    this.RaisePropertyChanged("Carrozzeria");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Categoria {
+            get {
+                return this.CategoriaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CategoriaField, value) != true)) {
+                    this.CategoriaField = value;
+                    this.RaisePropertyChanged("Categoria");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CilindrataA {
+            get {
+                return this.CilindrataAField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CilindrataAField, value) != true)) {
+                    this.CilindrataAField = value;
+                    this.RaisePropertyChanged("CilindrataA");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CilindrataDa {
+            get {
+                return this.CilindrataDaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CilindrataDaField, value) != true)) {
+                    this.CilindrataDaField = value;
+                    this.RaisePropertyChanged("CilindrataDa");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceModello {
+            get {
+                return this.CodiceModelloField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceModelloField, value) != true)) {
+                    this.CodiceModelloField = value;
+                    this.RaisePropertyChanged("CodiceModello");
                 }
             }
         }
@@ -497,63 +308,526 @@ namespace ZalraDor.Utility.infocarService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Mesi {
+        public string ImmatricolazioneA {
             get {
-                return this.MesiField;
+                return this.ImmatricolazioneAField;
             }
             set {
-                if ((this.MesiField.Equals(value) != true)) {
-                    this.MesiField = value;
-                    this.RaisePropertyChanged("Mesi");
+                if ((object.ReferenceEquals(this.ImmatricolazioneAField, value) != true)) {
+                    this.ImmatricolazioneAField = value;
+                    this.RaisePropertyChanged("ImmatricolazioneA");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string OreManoOpera {
+        public string ImmatricolazioneDa {
             get {
-                return this.OreManoOperaField;
+                return this.ImmatricolazioneDaField;
             }
             set {
-                if ((object.ReferenceEquals(this.OreManoOperaField, value) != true)) {
-                    this.OreManoOperaField = value;
-                    this.RaisePropertyChanged("OreManoOpera");
+                if ((object.ReferenceEquals(this.ImmatricolazioneDaField, value) != true)) {
+                    this.ImmatricolazioneDaField = value;
+                    this.RaisePropertyChanged("ImmatricolazioneDa");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InfocarDaTargaWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class InfocarDaTargaWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TargaField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Targa {
+            get {
+                return this.TargaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TargaField, value) != true)) {
+                    this.TargaField = value;
+                    this.RaisePropertyChanged("Targa");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DatiTecniciDettagliatiWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class DatiTecniciDettagliatiWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DatiTecniciCompletiWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class DatiTecniciCompletiWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CodiciCasaWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class CodiciCasaWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceCasaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceCasa {
+            get {
+                return this.CodiceCasaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceCasaField, value) != true)) {
+                    this.CodiceCasaField = value;
+                    this.RaisePropertyChanged("CodiceCasa");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Selezionato {
+        public string CodiceInfocarAM {
             get {
-                return this.SelezionatoField;
+                return this.CodiceInfocarAMField;
             }
             set {
-                if ((object.ReferenceEquals(this.SelezionatoField, value) != true)) {
-                    this.SelezionatoField = value;
-                    this.RaisePropertyChanged("Selezionato");
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UltimiEquipCasaWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class UltimiEquipCasaWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EquipaggiamentiListinoWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class EquipaggiamentiListinoWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataListinoField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Sequenza {
+        public string DataListino {
             get {
-                return this.SequenzaField;
+                return this.DataListinoField;
             }
             set {
-                if ((this.SequenzaField.Equals(value) != true)) {
-                    this.SequenzaField = value;
-                    this.RaisePropertyChanged("Sequenza");
+                if ((object.ReferenceEquals(this.DataListinoField, value) != true)) {
+                    this.DataListinoField = value;
+                    this.RaisePropertyChanged("DataListino");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EquipaggiamentiRegoleWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class EquipaggiamentiRegoleWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataListinoField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
                 }
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataListino {
+            get {
+                return this.DataListinoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataListinoField, value) != true)) {
+                    this.DataListinoField = value;
+                    this.RaisePropertyChanged("DataListino");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CodiceRtWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class CodiceRtWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
         
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DannoWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class DannoWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceRtField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CostoManodoperaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StringaInterventiField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceRt {
+            get {
+                return this.CodiceRtField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceRtField, value) != true)) {
+                    this.CodiceRtField = value;
+                    this.RaisePropertyChanged("CodiceRt");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CostoManodopera {
+            get {
+                return this.CostoManodoperaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CostoManodoperaField, value) != true)) {
+                    this.CostoManodoperaField = value;
+                    this.RaisePropertyChanged("CostoManodopera");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StringaInterventi {
+            get {
+                return this.StringaInterventiField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StringaInterventiField, value) != true)) {
+                    this.StringaInterventiField = value;
+                    this.RaisePropertyChanged("StringaInterventi");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EquipNormalizzatiWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class EquipNormalizzatiWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ListinoAllestimentoWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class ListinoAllestimentoWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AnagraficaWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class AnagraficaWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarAMField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocarAM {
+            get {
+                return this.CodiceInfocarAMField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarAMField, value) != true)) {
+                    this.CodiceInfocarAMField = value;
+                    this.RaisePropertyChanged("CodiceInfocarAM");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PrevisioneNuovoStandardWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class PrevisioneNuovoStandardWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AnnoInfocarField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MeseInfocarField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AnnoInfocar {
+            get {
+                return this.AnnoInfocarField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AnnoInfocarField, value) != true)) {
+                    this.AnnoInfocarField = value;
+                    this.RaisePropertyChanged("AnnoInfocar");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocar {
+            get {
+                return this.CodiceInfocarField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarField, value) != true)) {
+                    this.CodiceInfocarField = value;
+                    this.RaisePropertyChanged("CodiceInfocar");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MeseInfocar {
+            get {
+                return this.MeseInfocarField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MeseInfocarField, value) != true)) {
+                    this.MeseInfocarField = value;
+                    this.RaisePropertyChanged("MeseInfocar");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PrevisioneUsatoStandardWebMethodParam", Namespace="http://schemas.datacontract.org/2004/07/QPServicesWebApp.Application.Methods")]
+    public class PrevisioneUsatoStandardWebMethodParam : ZalraDor.Utility.infocarService.WebMethodParam {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AnnoImmatricolazioneField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AnnoInfocarField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceInfocarField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MeseImmatricolazioneField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MeseInfocarField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AnnoImmatricolazione {
+            get {
+                return this.AnnoImmatricolazioneField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AnnoImmatricolazioneField, value) != true)) {
+                    this.AnnoImmatricolazioneField = value;
+                    this.RaisePropertyChanged("AnnoImmatricolazione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AnnoInfocar {
+            get {
+                return this.AnnoInfocarField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AnnoInfocarField, value) != true)) {
+                    this.AnnoInfocarField = value;
+                    this.RaisePropertyChanged("AnnoInfocar");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceInfocar {
+            get {
+                return this.CodiceInfocarField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceInfocarField, value) != true)) {
+                    this.CodiceInfocarField = value;
+                    this.RaisePropertyChanged("CodiceInfocar");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MeseImmatricolazione {
+            get {
+                return this.MeseImmatricolazioneField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MeseImmatricolazioneField, value) != true)) {
+                    this.MeseImmatricolazioneField = value;
+                    this.RaisePropertyChanged("MeseImmatricolazione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MeseInfocar {
+            get {
+                return this.MeseInfocarField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MeseInfocarField, value) != true)) {
+                    this.MeseInfocarField = value;
+                    this.RaisePropertyChanged("MeseInfocar");
+                }
             }
         }
     }

@@ -1,5 +1,6 @@
 // Data types of the Motornet service (rpc/encoded SOAP) that the port type and the library
-// name and 0.cs does not hold: members only where the library reads them or hands them on.
+// name and loginResult.cs does not hold: members only where the library reads them or hands
+// them on.
 using System;
 using System.Xml.Serialization;
 
