@@ -32,8 +32,8 @@ namespace ZalraDor.Utility.Nexi
                 // The MAC input joins codTrans, divisa and importo with the secret appended; e.g.
                 // codTrans=A1divisa=EURimporto=100 plus the key. Field order and names must match
                 // the gateway exactly.
-                string stringTome = "codTrans=" + nexiDto.codTrans + "divisa=" + nexiDto.divisa + "importo=" + nexiDto.importo + this._nexiOptions.ChiaveSegreta;
-                string hashMac = HashMac(stringTome);
+                string stringToMac = "codTrans=" + nexiDto.codTrans + "divisa=" + nexiDto.divisa + "importo=" + nexiDto.importo + this._nexiOptions.ChiaveSegreta;
+                string hashMac = HashMac(stringToMac);
 
                 using HttpClient client = new HttpClient();
 
@@ -83,15 +83,13 @@ namespace ZalraDor.Utility.Nexi
                     requestNexiData.Add("num_contratto", nexiDto.num_contratto);
                 }
 
-                using HttpResponseMessage requestMessage = client.PostAsync(this._nexiOptions.RequestUrl,
+                using HttpResponseMessage responseMessage = client.PostAsync(this._nexiOptions.RequestUrl,
                        new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(requestNexiData), Encoding.UTF8, "application/json")).Result;
 
                 // Any status other than 200, or any exception, yields null.
-                if (requestMessage.StatusCode == HttpStatusCode.OK)
+                if (responseMessage.StatusCode == HttpStatusCode.OK)
                 {
-                    var from = requestMessage.Content.ReadAsStringAsync().Result;
-
-                    return from;
+                    return responseMessage.Content.ReadAsStringAsync().Result;
                 }
 
             }

@@ -23,7 +23,7 @@ namespace ZalraDor.Utility.Provider
             try
             {
                 using HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
-                var resultGetAlert = hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.EnsureSuccessStatusCode().Content.ReadAsStringAsync().Result;
+                hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.EnsureSuccessStatusCode().Content.ReadAsStringAsync().Wait();
             }
             catch (Exception ex)
             {
@@ -44,7 +44,7 @@ namespace ZalraDor.Utility.Provider
         private static void AsyncOperation(long IDVehicle)
         {
             using HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
-            var resultGetAlert = hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.Content.ReadAsStringAsync().Result;
+            hc.GetAsync(string.Format("{0}/Book/SetBookedAndJob?IDVehicle={1}&clearCache=true", BaseAddress, IDVehicle)).Result.Content.ReadAsStringAsync().Wait();
         }
     }
 }

@@ -73,11 +73,11 @@ namespace ZalraDor.Utility.Service
 
                         // dateRelease is read as year-month-..., e.g. "2015-05-12" gives anno
                         // "2015" and mese "05"; shorter values leave both unset.
-                        var splti = carDetails.dateRelease?.Split('-');
-                        if (splti != null && splti.Length >= 2)
+                        var split = carDetails.dateRelease?.Split('-');
+                        if (split != null && split.Length >= 2)
                         {
-                            dto.anno = splti[0];
-                            dto.mese = splti[1];
+                            dto.anno = split[0];
+                            dto.mese = split[1];
                         }
                         dto.targa = targa;
                         dto.allestimenti = new List<Allestimento>();

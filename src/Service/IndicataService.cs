@@ -75,11 +75,11 @@ namespace ZalraDor.Utility.Service
                         string make = carDetails.make?.summary;
                         string model = carDetails.model?.summary;
                         // Only a "year-month" date with exactly two parts sets anno and mese.
-                        var splti = carDetails.regDate?.summary.Split('-');
-                        if (splti != null && splti.Length == 2)
+                        var split = carDetails.regDate?.summary.Split('-');
+                        if (split != null && split.Length == 2)
                         {
-                            dto.anno = splti[0];
-                            dto.mese = splti[1];
+                            dto.anno = split[0];
+                            dto.mese = split[1];
                         }
                         dto.targa = targa;
                         dto.allestimenti = new List<Allestimento>();

@@ -43,7 +43,7 @@ namespace ZalraDor.Utility.util{
             // Nullable<T> is stored as T, so an int? property and an int property report the same
             // TypeOfModel.
             type = Nullable.GetUnderlyingType(type) ?? type;
-            _type = type.FullName; ;
+            _type = type.FullName;
             _assembly = type.Assembly.FullName;
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace ZalraDor.Utility.util{
             MemberName = name;
             var type = typeof(Vehicle).GetProperty(MemberName)?.PropertyType;
             type = Nullable.GetUnderlyingType(type) ?? type;
-            _type = type.FullName; ;
+            _type = type.FullName;
             _assembly = type.Assembly.FullName;
         }
 

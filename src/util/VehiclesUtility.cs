@@ -89,11 +89,11 @@ namespace ZalraDor.Utility.util
                     {
                         // Numeric members equal to zero count as missing; other types are only
                         // checked for null.
-                        vehicles = vehicles.Where(x => System.Convert.ToInt64(im.GetFromT(x)) != (long)0);
+                        vehicles = vehicles.Where(x => System.Convert.ToInt64(im.GetFromT(x)) != 0);
                     }
                     else if (im.TypeOfModel == typeof(double) || im.TypeOfModel == typeof(float))
                     {
-                        vehicles = vehicles.Where(x => (System.Convert.ToDouble(im.GetFromT(x)) != (double)0));
+                        vehicles = vehicles.Where(x => (System.Convert.ToDouble(im.GetFromT(x)) != 0));
                     }
                 }
             }
@@ -174,11 +174,11 @@ namespace ZalraDor.Utility.util
                     }
                     else if (im.TypeOfModel == typeof(long) || im.TypeOfModel == typeof(int))
                     {
-                        vehicles = vehicles.Where(x => System.Convert.ToInt64(im.GetFromT(x)) != (long)0);
+                        vehicles = vehicles.Where(x => System.Convert.ToInt64(im.GetFromT(x)) != 0);
                     }
                     else if (im.TypeOfModel == typeof(double) || im.TypeOfModel == typeof(float))
                     {
-                        vehicles = vehicles.Where(x => (System.Convert.ToDouble(im.GetFromT(x)) != (double)0));
+                        vehicles = vehicles.Where(x => (System.Convert.ToDouble(im.GetFromT(x)) != 0));
                     }
                 }
             }
@@ -310,11 +310,11 @@ namespace ZalraDor.Utility.util
                     }
                     else if (im.TypeOfModel == typeof(long) || im.TypeOfModel == typeof(int))
                     {
-                        vehicles = vehicles.Where(x => System.Convert.ToInt64(im.GetFromT(x)) != (long)0);
+                        vehicles = vehicles.Where(x => System.Convert.ToInt64(im.GetFromT(x)) != 0);
                     }
                     else if (im.TypeOfModel == typeof(double) || im.TypeOfModel == typeof(float))
                     {
-                        vehicles = vehicles.Where(x => (System.Convert.ToDouble(im.GetFromT(x)) != (double)0));
+                        vehicles = vehicles.Where(x => (System.Convert.ToDouble(im.GetFromT(x)) != 0));
                     }
                 }
             }
